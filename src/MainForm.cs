@@ -10,6 +10,7 @@ namespace WinDialex2
         public MainForm()
         {
             InitializeComponent();
+            создание1.Создать.Click += Создать_Click;
         }
         /// <summary>
         /// Opens a separate modal window, so the main window stays blocked until that window is
