@@ -17,19 +17,19 @@ namespace WinDialex2
 		/// </summary>
 		void Создать_Click(object sender, EventArgs e)
 		{
-			LexLib.glos_clear_texts();
+			int ошибка = LexLib.glos_clear_texts();
 			foreach( string file in исходныеТекстовыеФайлы.ТекстовыеФайлы.Items )
 			{
-				LexLib.glos_add_text( file, КодТекста.Text );
+				ошибка |= LexLib.glos_add_text( file, КодТекста.Text );
 			}
 			// Library sort types start at 1 while list indices start at 0, so index 0 becomes sort
 			// type 1 and index 5 becomes 6.
-			LexLib.glos_set_sort_type( Сортировка.SelectedIndex + 1 );
+			ошибка |= LexLib.glos_set_sort_type( Сортировка.SelectedIndex + 1 );
 			// Lowering on sends 2 and off sends 1, never 0.
-			LexLib.glos_set_register_lowering_type( Понижение.Checked ? 2 : 1 );
-			LexLib.glos_make_word_list(Результат.Файл.Text);
-			// Returned codes are ignored here, so the message shows even if a call fails.
-			MessageBox.Show(Resources.Готово);
+			ошибка |= LexLib.glos_set_register_lowering_type( Понижение.Checked ? 2 : 1 );
+			ошибка |= LexLib.glos_make_word_list(Результат.Файл.Text);
+			// Any nonzero returned code means a call failed, and the message says so.
+			MessageBox.Show(ошибка == 0 ? Resources.Готово : Resources.ОшибкаСоздания);
 		}
 		void WordsForm_Load(object sender, EventArgs e)
 		{

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -71,12 +72,25 @@ namespace WinDialex2.Tests
 				Найти<ComboBox>(диалог, "Сортировка").SelectedIndex = 5;
 				Найти<CheckBox>(диалог, "Понижение").Checked = true;
 				Найти<TextBox>(диалог, "Файл").Text = Path.Combine(папка, "словник.txt");
-				ЗакрытьПоТаймеру();
-				Найти<Button>(диалог, "Создать").PerformClick();
-				Assert.AreNotSame(диалог, закрытая);
+				Assert.AreEqual("Готово", Сообщение(диалог));
+				CollectionAssert.AreEqual(new[] { "мир\t4", "дом\t2", "кот\t2" },
+					File.ReadAllLines(Path.Combine(папка, "словник.txt")));
+				// A result file that cannot be written, or a source file that cannot be read, is reported.
+				Найти<TextBox>(диалог, "Файл").Text = Path.Combine(папка, "нет", "словник.txt");
+				Assert.AreNotEqual("Готово", Сообщение(диалог));
+				Найти<TextBox>(диалог, "Файл").Text = Path.Combine(папка, "словник.txt");
+				Найти<ListBox>(диалог, "ТекстовыеФайлы").Items.Add(Path.Combine(папка, "нет.txt"));
+				Assert.AreNotEqual("Готово", Сообщение(диалог));
 			}
-			CollectionAssert.AreEqual(new[] { "мир\t4", "дом\t2", "кот\t2" },
-				File.ReadAllLines(Path.Combine(папка, "словник.txt")));
+		}
+
+		// Clicks Создать and returns the text of the message box it shows.
+		string Сообщение(Form диалог)
+		{
+			ЗакрытьПоТаймеру();
+			Найти<Button>(диалог, "Создать").PerformClick();
+			return (string)закрытая.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)
+				.GetValue(закрытая);
 		}
 
 		[Test]

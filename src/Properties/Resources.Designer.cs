@@ -62,5 +62,11 @@ namespace WinDialex2.Properties {
                 return ResourceManager.GetString("Готово", resourceCulture);
             }
         }
+        
+        internal static string ОшибкаСоздания {
+            get {
+                return ResourceManager.GetString("ОшибкаСоздания", resourceCulture);
+            }
+        }
     }
 }
